@@ -1,0 +1,97 @@
+using System;
+
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Response to a read-stored-setting command: status, the setting's attribute id, a length and
+    /// the value bytes.
+    /// </summary>
+    public class SYS_GET_NV_RESPONSE : IRESPONSE, ISystem
+    {
+        public enum CMD_STATUS : byte
+        {
+            SUCCESS = 0,
+            FAIL = 1,
+            ZMEM_ERROR = 0x10,
+            ZBUFFER_FULL = 0x11,
+            ZUNSUPPORTED_MODE = 0x12,
+            ZMAC_MEM_ERROR = 0x13,
+            ZAF_STATUS_FAILED = 0x80,
+            ZAF_STATUS_MEM_FAIL = 0x81,
+            ZAF_STATUS_INVALID_PARAMETER = 0x82,
+            ZAPS_FAIL = 0xB1,
+            ZAPS_TABLE_FULL = 0xB2,
+            ZAPS_ILLEGAL_REQUEST = 0xB3,
+            ZAPS_INVALID_BINDING = 0xB4,
+            ZAPS_UNSUPPORTED_ATTRIB = 0xB5,
+            ZAPS_NOT_SUPPORTED = 0xB6,
+            ZAPS_NO_ACK = 0xB7,
+            ZSEC_NO_KEY = 0xA1,
+            ZSEC_OLD_FRM_COUNT = 0xA2,
+            ZSEC_MAX_FRM_COUNT = 0xA3,
+            ZSEC_CCM_FAIL = 0xA4,
+            ZNWK_INVALID_PARAM = 193,
+            ZNWK_INVALID_REQUEST = 194,
+            ZNWK_NOT_PERMITTED = 195,
+            ZNWK_STARTUP_FAILURE = 196,
+            ZNWK_ALREADY_PRESENT = 197,
+            ZNWK_SYNC_FAILURE = 198,
+            ZNWK_TABLE_FULL = 199,
+            ZNWK_UNKNOWN_DEVICE = 200,
+            ZNWK_UNSUPPORTED_ATTRIBUTE = 201,
+            ZNWK_NO_NETWORKS = 202,
+            ZNWK_LEAVE_UNCONFIRMED = 203,
+            ZNWK_NO_ACK = 204,
+            ZNWK_NO_ROUTE = 205,
+            ZMAC_BEACON_LOSS = 224,
+            ZMAC_CHANNEL_ACCESS_FAILURE = 225,
+            ZMAC_DENIED = 226,
+            ZMAC_DISABLE_TRX_FAILURE = 227,
+            ZMAC_FAILED_SECURITY_CHECK = 228,
+            ZMAC_FRAME_TOO_LONG = 229,
+            ZMAC_INVALID_GTS = 230,
+            ZMAC_INVALID_HANDLE = 231,
+            ZMAC_INVALID_PARAMETER = 232,
+            ZMAC_NO_ACK = 233,
+            ZMAC_NO_BEACON = 234,
+            ZMAC_NO_DATA = 235,
+            ZMAC_NO_SHORT_ADDRESS = 236,
+            ZMAC_OUT_OF_CAP = 237,
+            ZMAC_PANID_CONFLICT = 238,
+            ZMAC_REALIGNMENT = 239,
+            ZMAC_TRANSACTION_EXPIRED = 240,
+            ZMAC_TRANSACTION_OVERFLOW = 241,
+            ZMAC_TX_ACTIVE = 242,
+            ZMAC_UNAVAILABLE_KEY = 243,
+            ZMAC_UNSUPPORTED_ATTRIBUTE = 244
+        };
+
+        public CMD_STATUS Status;
+        public byte  Attribute;
+        /// <summary>
+        /// Len is stored as given and never checked against Value; only the first Len bytes of the
+        /// buffer are meaningful, the rest stay zero.
+        /// </summary>
+        public byte  Len;
+        public byte[]  Value;
+        public SYS_GET_NV_RESPONSE(CMD_STATUS Status, byte Attribute, byte Len, byte[] Value  )
+        {
+            this.Status = Status;
+            this.Attribute = Attribute;
+            this.Len = Len;
+            // A byte length caps the value at 255 bytes, so a longer array is refused; a null
+            // Value throws here before any buffer is built.
+            if (Value.Length > 255) { throw new Exception("Error creating object."); }
+            // The buffer is always 255 bytes whatever the input length, so Value.Length does not
+            // give the value's size; use Len.
+            this.Value = new byte[255];
+            Array.Copy(Value, this.Value, Value.Length);
+        }
+        /// <summary>
+        /// Preallocates the full 255-byte buffer so Value is never null on a default-built object.
+        /// </summary>
+        public SYS_GET_NV_RESPONSE() { Value = new byte[255]; }
+    };
+
+
+}

@@ -1,0 +1,92 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Response to a routing table request, holding the status byte from the coprocessor.
+    /// </summary>
+    public class ZDO_MGMT_RTG_RESPONSE : RALMEMEX1.IRESPONSE, RALMEMEX1.IZDO  
+    {
+        /// <summary>
+        /// The members are grouped by prefix, not sorted by value: the 161 to 164 group comes after
+        /// 177 to 183. Only the numbers matter when casting, so reordering the lines is harmless,
+        /// but changing a number breaks the mapping from the received byte.
+        /// </summary>
+        public enum CMD_STATUS : byte
+        {
+            SUCCESS = 0,
+            FAIL = 1,
+            ZMEM_ERROR = 16,
+            ZBUFFER_FULL = 17,
+            ZUNSUPPORTED_MODE = 18,
+            ZMAC_MEM_ERROR = 19,
+            ZAF_STATUS_FAILED = 128,
+            ZAF_STATUS_MEM_FAIL = 129,
+            ZAF_STATUS_INVALID_PARAMETER = 130,
+            ZAPS_FAIL = 177,
+            ZAPS_TABLE_FULL = 178,
+            ZAPS_ILLEGAL_REQUEST = 179,
+            ZAPS_INVALID_BINDING = 180,
+            ZAPS_UNSUPPORTED_ATTRIB = 181,
+            ZAPS_NOT_SUPPORTED = 182,
+            ZAPS_NO_ACK = 183,
+            ZSEC_NO_KEY = 161,
+            ZSEC_OLD_FRM_COUNT = 162,
+            ZSEC_MAX_FRM_COUNT = 163,
+            ZSEC_CCM_FAIL = 164,
+            ZNWK_INVALID_PARAM = 193,
+            ZNWK_INVALID_REQUEST = 194,
+            ZNWK_NOT_PERMITTED = 195,
+            ZNWK_STARTUP_FAILURE = 196,
+            ZNWK_ALREADY_PRESENT = 197,
+            ZNWK_SYNC_FAILURE = 198,
+            ZNWK_TABLE_FULL = 199,
+            ZNWK_UNKNOWN_DEVICE = 200,
+            ZNWK_UNSUPPORTED_ATTRIBUTE = 201,
+            ZNWK_NO_NETWORKS = 202,
+            ZNWK_LEAVE_UNCONFIRMED = 203,
+            ZNWK_NO_ACK = 204,
+            ZNWK_NO_ROUTE = 205,
+            ZMAC_BEACON_LOSS = 224,
+            ZMAC_CHANNEL_ACCESS_FAILURE = 225,
+            ZMAC_DENIED = 226,
+            ZMAC_DISABLE_TRX_FAILURE = 227,
+            ZMAC_FAILED_SECURITY_CHECK = 228,
+            ZMAC_FRAME_TOO_LONG = 229,
+            ZMAC_INVALID_GTS = 230,
+            ZMAC_INVALID_HANDLE = 231,
+            ZMAC_INVALID_PARAMETER = 232,
+            ZMAC_NO_ACK = 233,
+            ZMAC_NO_BEACON = 234,
+            ZMAC_NO_DATA = 235,
+            ZMAC_NO_SHORT_ADDRESS = 236,
+            ZMAC_OUT_OF_CAP = 237,
+            ZMAC_PANID_CONFLICT = 238,
+            ZMAC_REALIGNMENT = 239,
+            ZMAC_TRANSACTION_EXPIRED = 240,
+            ZMAC_TRANSACTION_OVERFLOW = 241,
+            ZMAC_TX_ACTIVE = 242,
+            ZMAC_UNAVAILABLE_KEY = 243,
+            ZMAC_UNSUPPORTED_ATTRIBUTE = 244,
+        }
+        /// <summary>
+        /// A byte with no listed name still fits here and prints as its number, so code reading
+        /// this field should expect values outside the list.
+        /// </summary>
+        public CMD_STATUS Status;
+
+        /// <summary>
+        /// Keeps the given status as is; no check against the listed values is made.
+        /// </summary>
+        public ZDO_MGMT_RTG_RESPONSE(CMD_STATUS as_)
+        {
+            this.Status = as_;
+        }
+        
+        /// <summary>
+        /// Status defaults to 0, the SUCCESS member, until it is set.
+        /// </summary>
+        public ZDO_MGMT_RTG_RESPONSE() 
+        {
+
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// SYNCH_Response.
+    /// </summary>
+    public class ZMAC_SYNCHRONIZE_RESPONSE : IRESPONSE, IMAC
+    {
+        /// <summary>
+        /// Status holds the outcome code reported for a synchronize request. A response built with
+        /// the parameterless constructor keeps the default value 0, which reads as SUCCESS.
+        /// </summary>
+        public ZMAC_SYNCHRONIZE_RESPONSE.CMD_STATUS Status;
+
+        /// <summary>
+        /// This is a simple constructor for a ZMac service command.
+        /// </summary>
+        public ZMAC_SYNCHRONIZE_RESPONSE(ZMAC_SYNCHRONIZE_RESPONSE.CMD_STATUS status)
+        {
+            this.Status = status;
+        }
+
+        /// <summary>
+        /// This is a simple constructor for a ZMac service command.
+        /// </summary>
+        public ZMAC_SYNCHRONIZE_RESPONSE()
+        {
+        }
+
+        /// <summary>
+        /// The enum is byte-backed, so every value must fit in one byte (0x00 to 0xFF). Casting a
+        /// byte that is not listed here still succeeds in C#, but it yields an unnamed value, so
+        /// code that switches on the status needs a default branch.
+        /// </summary>
+        public enum CMD_STATUS : byte
+        {
+            /// <summary>
+            /// Only 0x00 means success. Every other value is a failure from one of the layer groups
+            /// below.
+            /// </summary>
+            SUCCESS = 0x00,
+            FAIL = 0x01,
+            /// <summary>
+            /// The codes are grouped by prefix into ranges: 0x10-0x13 general, 0x80-0x82 ZAF,
+            /// 0xA1-0xA4 ZSEC, 0xB1-0xB7 ZAPS, 0xC1-0xCD ZNWK and 0xE0-0xF4 ZMAC.
+            /// </summary>
+            ZMEM_ERROR = 0x10,
+            ZBUFFER_FULL = 0x11,
+            ZUNSUPPORTED_MODE = 0x12,
+            ZMAC_MEM_ERROR = 0x13,
+            ZAF_STATUS_FAILED = 0x80,
+            ZAF_STATUS_MEM_FAIL = 0x81,
+            ZAF_STATUS_INVALID_PARAMETER = 0x82,
+            ZAPS_FAIL = 0xB1,
+            ZAPS_TABLE_FULL = 0xB2,
+            ZAPS_ILLEGAL_REQUEST = 0xB3,
+            ZAPS_INVALID_BINDING = 0xB4,
+            ZAPS_UNSUPPORTED_ATTRIB = 0xB5,
+            ZAPS_NOT_SUPPORTED = 0xB6,
+            ZAPS_NO_ACK = 0xB7,
+            /// <summary>
+            /// The ZSEC group (0xA1-0xA4) is declared after the ZAPS group but is numerically
+            /// lower. Declaration order does not affect the values.
+            /// </summary>
+            ZSEC_NO_KEY = 0xA1,
+            ZSEC_OLD_FRM_COUNT = 0xA2,
+            ZSEC_MAX_FRM_COUNT = 0xA3,
+            ZSEC_CCM_FAIL = 0xA4,
+            ZNWK_INVALID_PARAM = 0xC1,
+            ZNWK_INVALID_REQUEST = 0xC2,
+            ZNWK_NOT_PERMITTED = 0xC3,
+            ZNWK_STARTUP_FAILURE = 0xC4,
+            ZNWK_ALREADY_PRESENT = 0xC5,
+            ZNWK_SYNC_FAILURE = 0xC6,
+            ZNWK_TABLE_FULL = 0xC7,
+            ZNWK_UNKNOWN_DEVICE = 0xC8,
+            ZNWK_UNSUPPORTED_ATTRIBUTE = 0xC9,
+            ZNWK_NO_NETWORKS = 0xCA,
+            ZNWK_LEAVE_UNCONFIRMED = 0xCB,
+            ZNWK_NO_ACK = 0xCC,
+            ZNWK_NO_ROUTE = 0xCD,
+            ZMAC_BEACON_LOSS = 0xE0,
+            ZMAC_CHANNEL_ACCESS_FAILURE = 0xE1,
+            ZMAC_DENIED = 0xE2,
+            ZMAC_DISABLE_TRX_FAILURE = 0xE3,
+            ZMAC_FAILED_SECURITY_CHECK = 0xE4,
+            ZMAC_FRAME_TOO_LONG = 0xE5,
+            ZMAC_INVALID_GTS = 0xE6,
+            ZMAC_INVALID_HANDLE = 0xE7,
+            ZMAC_INVALID_PARAMETER = 0xE8,
+            ZMAC_NO_ACK = 0xE9,
+            ZMAC_NO_BEACON = 0xEA,
+            ZMAC_NO_DATA = 0xEB,
+            ZMAC_NO_SHORT_ADDRESS = 0xEC,
+            ZMAC_OUT_OF_CAP = 0xED,
+            ZMAC_PANID_CONFLICT = 0xEE,
+            ZMAC_REALIGNMENT = 0xEF,
+            ZMAC_TRANSACTION_EXPIRED = 0xF0,
+            ZMAC_TRANSACTION_OVERFLOW = 0xF1,
+            ZMAC_TX_ACTIVE = 0xF2,
+            ZMAC_UNAVAILABLE_KEY = 0xF3,
+            ZMAC_UNSUPPORTED_ATTRIBUTE = 0xF4,
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Confirmation interface.
+    /// </summary>
+    public interface ICONFIRMATION
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Indication interface.
+    /// </summary>
+    public interface IINDICATION
+    {
+    }
+}

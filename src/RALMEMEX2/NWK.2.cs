@@ -1,0 +1,293 @@
+namespace RALMEMEX2
+{
+	public interface INWK
+	{
+	}
+	/// <summary>
+	/// Carries the status byte the radio returns after a network start request. A status that has
+	/// no named member still converts and is kept as its raw byte value.
+	/// </summary>
+	public class NWK_START_CONFIRMATION : ICONFIRMATION, INWK
+	{
+		/// <summary>
+		/// Values are fixed by the radio's wire protocol and must not be renumbered. Unassigned
+		/// members count up from the one before, so FAIL is 1 and ZMAC_SCAN_IN_PROGRESS is 252.
+		/// Inserting a member in the middle of a run shifts every value after it.
+		/// </summary>
+		public enum CMD_STATUS : byte
+		{
+			SUCCESS = 0,
+			FAIL,
+			INVALID_PARAMETER = 2,
+			NV_OPER_ERROR = 10,
+			MEM_ALLOC_ERROR = 16,
+			ZBUFFER_FULL = 17,
+			ZUNSUPPORTED_MODE,
+			ZMAC_MEM_ERROR,
+			ZMAC_UNSUPPORTED = 24,
+			ZMAC_BAD_STATE,
+			ZMAC_NO_RESOURCE,
+			ZMAC_ACK_PENDING,
+			ZMAC_NO_TIME,
+			ZMAC_TX_ABORTED,
+			/// <summary>
+			/// This group keeps its implicit numbering, so ZAF_STATUS_SUCCESS is 128,
+			/// ZAF_STATUS_FAILED is 129 and ZAF_STATUS_INVALID_PARAMETER is 130.
+			/// </summary>
+			ZAF_STATUS_SUCCESS = 128,
+			ZAF_STATUS_FAILED,
+			ZAF_STATUS_INVALID_PARAMETER,
+			ZAF_STATUS_MEM_FAIL = 144,
+			/// <summary>
+			/// Declared out of numeric order on purpose. The members after it restart at 177, so
+			/// moving this line does not change any value.
+			/// </summary>
+			ZAF_STATUS_NO_ROUTE = 205,
+			ZAPS_FAIL = 177,
+			ZAPS_TABLE_FULL,
+			ZAPS_ILLEGAL_REQUEST,
+			ZAPS_INVALID_BINDING,
+			ZAPS_UNSUPPORTED_ATTRIB,
+			ZAPS_NOT_SUPPORTED,
+			ZAPS_NO_ACK,
+			ZSEC_NO_KEY = 161,
+			ZSEC_OLD_FRM_COUNT,
+			ZSEC_MAX_FRM_COUNT,
+			ZSEC_CCM_FAIL,
+			ZNWK_INVALID_PARAM = 193,
+			ZNWK_INVALID_REQUEST,
+			ZNWK_NOT_PERMITTED,
+			ZNWK_STARTUP_FAILURE,
+			ZNWK_ALREADY_PRESENT,
+			ZNWK_SYNC_FAILURE,
+			ZNWK_TABLE_FULL,
+			ZNWK_UNKNOWN_DEVICE,
+			ZNWK_UNSUPPORTED_ATTRIBUTE,
+			ZNWK_NO_NETWORKS,
+			ZNWK_LEAVE_UNCONFIRMED,
+			ZNWK_NO_ACK,
+			ZNWK_NO_ROUTE,
+			/// <summary>
+			/// Values from 224 onward follow one after another up to ZMAC_TRACKING_OFF at 246. 252
+			/// is then assigned explicitly.
+			/// </summary>
+			ZMAC_BEACON_LOSS = 224,
+			ZMAC_CHANNEL_ACCESS_FAILURE,
+			ZMAC_DENIED,
+			ZMAC_DISABLE_TRX_FAILURE,
+			ZMAC_FAILED_SECURITY_CHECK,
+			ZMAC_FRAME_TOO_LONG,
+			ZMAC_INVALID_GTS,
+			ZMAC_INVALID_HANDLE,
+			ZMAC_INVALID_PARAMETER,
+			ZMAC_NO_ACK,
+			ZMAC_NO_BEACON,
+			ZMAC_NO_DATA,
+			ZMAC_NO_SHORT_ADDRESS,
+			ZMAC_OUT_OF_CAP,
+			ZMAC_PANID_CONFLICT,
+			ZMAC_REALIGNMENT,
+			ZMAC_TRANSACTION_EXPIRED,
+			ZMAC_TRANSACTION_OVERFLOW,
+			ZMAC_TX_ACTIVE,
+			ZMAC_UNAVAILABLE_KEY,
+			ZMAC_UNSUPPORTED_ATTRIBUTE,
+			ZMAC_INVALID_ADDRESS,
+			ZMAC_ON_TIME_TOO_LONG,
+			ZMAC_PAST_TIME,
+			ZMAC_TRACKING_OFF,
+			ZMAC_SCAN_IN_PROGRESS = 252
+		}
+		public NWK_START_CONFIRMATION.CMD_STATUS Status;
+		public NWK_START_CONFIRMATION(NWK_START_CONFIRMATION.CMD_STATUS Status)
+		{
+			this.Status = Status;
+		}
+		/// <summary>
+		/// Parameterless constructor leaves Status at 0, which reads as SUCCESS. Code that fills
+		/// the object later has to set Status itself.
+		/// </summary>
+		public NWK_START_CONFIRMATION()
+		{
+		}
+	}
+	/// <summary>
+	/// Reply to a receive-enable request, using the same status numbering as the network start
+	/// confirmation. The two enums are separate types, so converting between them needs an explicit
+	/// cast.
+	/// </summary>
+	public class NWK_RX_ENABLE_CONFIRMATION : ICONFIRMATION, INWK
+	{
+		public enum CMD_STATUS : byte
+		{
+			SUCCESS = 0,
+			FAIL,
+			INVALID_PARAMETER = 2,
+			NV_OPER_ERROR = 10,
+			MEM_ALLOC_ERROR = 16,
+			ZBUFFER_FULL = 17,
+			ZUNSUPPORTED_MODE,
+			ZMAC_MEM_ERROR,
+			ZMAC_UNSUPPORTED = 24,
+			ZMAC_BAD_STATE,
+			ZMAC_NO_RESOURCE,
+			ZMAC_ACK_PENDING,
+			ZMAC_NO_TIME,
+			ZMAC_TX_ABORTED,
+			ZAF_STATUS_SUCCESS = 128,
+			ZAF_STATUS_FAILED,
+			ZAF_STATUS_INVALID_PARAMETER,
+			ZAF_STATUS_MEM_FAIL = 144,
+			ZAF_STATUS_NO_ROUTE = 205,
+			ZAPS_FAIL = 177,
+			ZAPS_TABLE_FULL,
+			ZAPS_ILLEGAL_REQUEST,
+			ZAPS_INVALID_BINDING,
+			ZAPS_UNSUPPORTED_ATTRIB,
+			ZAPS_NOT_SUPPORTED,
+			ZAPS_NO_ACK,
+			ZSEC_NO_KEY = 161,
+			ZSEC_OLD_FRM_COUNT,
+			ZSEC_MAX_FRM_COUNT,
+			ZSEC_CCM_FAIL,
+			ZNWK_INVALID_PARAM = 193,
+			ZNWK_INVALID_REQUEST,
+			ZNWK_NOT_PERMITTED,
+			ZNWK_STARTUP_FAILURE,
+			ZNWK_ALREADY_PRESENT,
+			ZNWK_SYNC_FAILURE,
+			ZNWK_TABLE_FULL,
+			ZNWK_UNKNOWN_DEVICE,
+			ZNWK_UNSUPPORTED_ATTRIBUTE,
+			ZNWK_NO_NETWORKS,
+			ZNWK_LEAVE_UNCONFIRMED,
+			ZNWK_NO_ACK,
+			ZNWK_NO_ROUTE,
+			ZMAC_BEACON_LOSS = 224,
+			ZMAC_CHANNEL_ACCESS_FAILURE,
+			ZMAC_DENIED,
+			ZMAC_DISABLE_TRX_FAILURE,
+			ZMAC_FAILED_SECURITY_CHECK,
+			ZMAC_FRAME_TOO_LONG,
+			ZMAC_INVALID_GTS,
+			ZMAC_INVALID_HANDLE,
+			ZMAC_INVALID_PARAMETER,
+			ZMAC_NO_ACK,
+			ZMAC_NO_BEACON,
+			ZMAC_NO_DATA,
+			ZMAC_NO_SHORT_ADDRESS,
+			ZMAC_OUT_OF_CAP,
+			ZMAC_PANID_CONFLICT,
+			ZMAC_REALIGNMENT,
+			ZMAC_TRANSACTION_EXPIRED,
+			ZMAC_TRANSACTION_OVERFLOW,
+			ZMAC_TX_ACTIVE,
+			ZMAC_UNAVAILABLE_KEY,
+			ZMAC_UNSUPPORTED_ATTRIBUTE,
+			ZMAC_INVALID_ADDRESS,
+			ZMAC_ON_TIME_TOO_LONG,
+			ZMAC_PAST_TIME,
+			ZMAC_TRACKING_OFF,
+			ZMAC_SCAN_IN_PROGRESS = 252
+		}
+		public NWK_RX_ENABLE_CONFIRMATION.CMD_STATUS Status;
+		public NWK_RX_ENABLE_CONFIRMATION(NWK_RX_ENABLE_CONFIRMATION.CMD_STATUS Status)
+		{
+			this.Status = Status;
+		}
+		public NWK_RX_ENABLE_CONFIRMATION()
+		{
+		}
+	}
+	/// <summary>
+	/// Reply to a purge request. MsduHandle ties the reply to the handle named in that request.
+	/// </summary>
+	public class NWK_PURGE_CONFIRMATION : ICONFIRMATION, INWK
+	{
+		public enum CMD_STATUS : byte
+		{
+			SUCCESS = 0,
+			FAIL,
+			INVALID_PARAMETER = 2,
+			NV_OPER_ERROR = 10,
+			MEM_ALLOC_ERROR = 16,
+			ZBUFFER_FULL = 17,
+			ZUNSUPPORTED_MODE,
+			ZMAC_MEM_ERROR,
+			ZMAC_UNSUPPORTED = 24,
+			ZMAC_BAD_STATE,
+			ZMAC_NO_RESOURCE,
+			ZMAC_ACK_PENDING,
+			ZMAC_NO_TIME,
+			ZMAC_TX_ABORTED,
+			ZAF_STATUS_SUCCESS = 128,
+			ZAF_STATUS_FAILED,
+			ZAF_STATUS_INVALID_PARAMETER,
+			ZAF_STATUS_MEM_FAIL = 144,
+			ZAF_STATUS_NO_ROUTE = 205,
+			ZAPS_FAIL = 177,
+			ZAPS_TABLE_FULL,
+			ZAPS_ILLEGAL_REQUEST,
+			ZAPS_INVALID_BINDING,
+			ZAPS_UNSUPPORTED_ATTRIB,
+			ZAPS_NOT_SUPPORTED,
+			ZAPS_NO_ACK,
+			ZSEC_NO_KEY = 161,
+			ZSEC_OLD_FRM_COUNT,
+			ZSEC_MAX_FRM_COUNT,
+			ZSEC_CCM_FAIL,
+			ZNWK_INVALID_PARAM = 193,
+			ZNWK_INVALID_REQUEST,
+			ZNWK_NOT_PERMITTED,
+			ZNWK_STARTUP_FAILURE,
+			ZNWK_ALREADY_PRESENT,
+			ZNWK_SYNC_FAILURE,
+			ZNWK_TABLE_FULL,
+			ZNWK_UNKNOWN_DEVICE,
+			ZNWK_UNSUPPORTED_ATTRIBUTE,
+			ZNWK_NO_NETWORKS,
+			ZNWK_LEAVE_UNCONFIRMED,
+			ZNWK_NO_ACK,
+			ZNWK_NO_ROUTE,
+			ZMAC_BEACON_LOSS = 224,
+			ZMAC_CHANNEL_ACCESS_FAILURE,
+			ZMAC_DENIED,
+			ZMAC_DISABLE_TRX_FAILURE,
+			ZMAC_FAILED_SECURITY_CHECK,
+			ZMAC_FRAME_TOO_LONG,
+			ZMAC_INVALID_GTS,
+			ZMAC_INVALID_HANDLE,
+			ZMAC_INVALID_PARAMETER,
+			ZMAC_NO_ACK,
+			ZMAC_NO_BEACON,
+			ZMAC_NO_DATA,
+			ZMAC_NO_SHORT_ADDRESS,
+			ZMAC_OUT_OF_CAP,
+			ZMAC_PANID_CONFLICT,
+			ZMAC_REALIGNMENT,
+			ZMAC_TRANSACTION_EXPIRED,
+			ZMAC_TRANSACTION_OVERFLOW,
+			ZMAC_TX_ACTIVE,
+			ZMAC_UNAVAILABLE_KEY,
+			ZMAC_UNSUPPORTED_ATTRIBUTE,
+			ZMAC_INVALID_ADDRESS,
+			ZMAC_ON_TIME_TOO_LONG,
+			ZMAC_PAST_TIME,
+			ZMAC_TRACKING_OFF,
+			ZMAC_SCAN_IN_PROGRESS = 252
+		}
+		public NWK_PURGE_CONFIRMATION.CMD_STATUS Status;
+		public byte MsduHandle;
+		public NWK_PURGE_CONFIRMATION(NWK_PURGE_CONFIRMATION.CMD_STATUS Status, byte MsduHandle)
+		{
+			this.Status = Status;
+			this.MsduHandle = MsduHandle;
+		}
+		/// <summary>
+		/// Status defaults to SUCCESS (0) and MsduHandle to 0 until they are assigned.
+		/// </summary>
+		public NWK_PURGE_CONFIRMATION()
+		{
+		}
+	}
+}

@@ -1,0 +1,100 @@
+namespace RALMEMEX2
+{
+	/// <summary>
+	/// Reply status byte. The enum is a separate copy of the one in the other reply classes, so
+	/// changes must be made in each copy.
+	/// </summary>
+	public class SYS_ZDIAGS_RESTORE_STATS_NV_SRSP : IRESPONSE, ISystem
+	{
+		/// <summary>
+		/// Implicitly numbered members count up from the last explicit value, so member order is
+		/// part of the wire value. For example, ZSEC_OLD_FRM_COUNT is 162.
+		/// </summary>
+		public enum CMD_STATUS : byte
+		{
+			SUCCESS = 0,
+			FAIL,
+			INVALID_PARAMETER,
+			NV_OPER_ERROR = 0x0A,
+			MEM_ALLOC_ERROR = 0x10,
+			ZBUFFER_FULL,
+			ZUNSUPPORTED_MODE,
+			ZMAC_MEM_ERROR,
+			ZMAC_UNSUPPORTED = 0x18,
+			ZMAC_BAD_STATE,
+			ZMAC_NO_RESOURCE,
+			ZMAC_ACK_PENDING,
+			ZMAC_NO_TIME,
+			ZMAC_TX_ABORTED,
+			ZAF_STATUS_SUCCESS = 128,
+			ZAF_STATUS_FAILED,
+			ZAF_STATUS_INVALID_PARAMETER,
+			ZAF_STATUS_MEM_FAIL = 144,
+			ZAF_STATUS_NO_ROUTE = 205,
+			ZAPS_FAIL = 177,
+			ZAPS_TABLE_FULL,
+			ZAPS_ILLEGAL_REQUEST,
+			ZAPS_INVALID_BINDING,
+			ZAPS_UNSUPPORTED_ATTRIB,
+			ZAPS_NOT_SUPPORTED,
+			ZAPS_NO_ACK,
+			ZSEC_NO_KEY = 161,
+			ZSEC_OLD_FRM_COUNT,
+			ZSEC_MAX_FRM_COUNT,
+			ZSEC_CCM_FAIL,
+			ZNWK_INVALID_PARAM =193,
+			ZNWK_INVALID_REQUEST,
+			ZNWK_NOT_PERMITTED,
+			ZNWK_STARTUP_FAILURE,
+			ZNWK_ALREADY_PRESENT,
+			ZNWK_SYNC_FAILURE,
+			ZNWK_TABLE_FULL,
+			ZNWK_UNKNOWN_DEVICE,
+			ZNWK_UNSUPPORTED_ATTRIBUTE,
+			ZNWK_NO_NETWORKS,
+			ZNWK_LEAVE_UNCONFIRMED,
+			ZNWK_NO_ACK,
+			ZNWK_NO_ROUTE,
+			ZMAC_BEACON_LOSS = 224,
+			ZMAC_CHANNEL_ACCESS_FAILURE,
+			ZMAC_DENIED,
+			ZMAC_DISABLE_TRX_FAILURE,
+			ZMAC_FAILED_SECURITY_CHECK,
+			ZMAC_FRAME_TOO_LONG,
+			ZMAC_INVALID_GTS,
+			ZMAC_INVALID_HANDLE,
+			ZMAC_INVALID_PARAMETER,
+			ZMAC_NO_ACK,
+			ZMAC_NO_BEACON,
+			ZMAC_NO_DATA,
+			ZMAC_NO_SHORT_ADDRESS,
+			ZMAC_OUT_OF_CAP,
+			ZMAC_PANID_CONFLICT,
+			ZMAC_REALIGNMENT,
+			ZMAC_TRANSACTION_EXPIRED,
+			ZMAC_TRANSACTION_OVERFLOW,
+			ZMAC_TX_ACTIVE,
+			ZMAC_UNAVAILABLE_KEY,
+			ZMAC_UNSUPPORTED_ATTRIBUTE,
+			ZMAC_OUT_OF_BOUND_STRING,
+			ZMAC_ON_TIME_TOO_LONG,
+			ZMAC_PAST_TIME,
+			ZMAC_TRACKING_OFF,
+			ZMAC_SCAN_IN_PROGRESS = 252
+		}
+
+		/// <summary>
+		/// Defaults to SUCCESS (0) when the parameterless constructor is used.
+		/// </summary>
+		public CMD_STATUS Status;
+
+		public SYS_ZDIAGS_RESTORE_STATS_NV_SRSP(CMD_STATUS status)
+		{
+			this.Status = status;
+		}
+
+		public SYS_ZDIAGS_RESTORE_STATS_NV_SRSP()
+		{
+		}
+	}
+}

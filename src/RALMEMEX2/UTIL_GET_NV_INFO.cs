@@ -1,0 +1,12 @@
+namespace RALMEMEX2
+{
+	/// <summary>
+	/// Request with no payload fields.
+	/// </summary>
+	public class UTIL_GET_NV_INFO : IREQUEST, IUtil
+	{
+		public UTIL_GET_NV_INFO()
+		{
+		}
+	}
+}

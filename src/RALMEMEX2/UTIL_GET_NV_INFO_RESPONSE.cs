@@ -1,0 +1,160 @@
+using System;
+
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Reply to a request for the settings stored in the chip's non-volatile memory. Both
+    /// constructors leave PreConfigKey as a 16-byte array, so readers can index it without checking
+    /// its length.
+    /// </summary>
+    public class UTIL_GET_NV_INFO_RESPONSE : IRESPONSE, IUtil
+    {
+        #region enums
+
+        /// <summary>
+        /// Byte codes the chip returns as the reply status. A byte with no listed name still casts
+        /// into this type and shows as a number. ZAF_STATUS_NO_ROUTE and ZNWK_NO_ROUTE share 0xCD,
+        /// so ToString on that value may give either name.
+        /// </summary>
+        public enum CMD_STATUS : byte
+        {
+            SUCCESS = 0x00,
+            FAIL = 0x01,
+            INVALID_PARAMETER = 0x02,
+            NV_OPER_ERROR = 0x0A,
+            MEM_ALLOC_ERROR = 0x10,
+            ZBUFFER_FULL = 0x11,
+            ZUNSUPPORTED_MODE = 0x12,
+            ZMAC_MEM_ERROR = 0x13,
+            ZMAC_UNSUPPORTED = 0x18,
+            ZMAC_BAD_STATE = 0x19,
+            ZMAC_NO_RESOURCE = 0x1A,
+            ZMAC_ACK_PENDING = 0x1B,
+            ZMAC_NO_TIME = 0x1C,
+            ZMAC_TX_ABORTED = 0x1D,
+            ZAF_STATUS_SUCCESS = 0x80,
+            ZAF_STATUS_FAILED = 0x81,
+            ZAF_STATUS_INVALID_PARAMETER = 0x82,
+            ZAF_STATUS_MEM_FAIL = 0x90,
+            ZAF_STATUS_NO_ROUTE = 0xCD,
+            ZAPS_FAIL = 0xB1,
+            ZAPS_TABLE_FULL = 0xB2,
+            ZAPS_ILLEGAL_REQUEST = 0xB3,
+            ZAPS_INVALID_BINDING = 0xB4,
+            ZAPS_UNSUPPORTED_ATTRIB = 0xB5,
+            ZAPS_NOT_SUPPORTED = 0xB6,
+            ZAPS_NO_ACK = 0xB7,
+            ZSEC_NO_KEY = 0xA1,
+            ZSEC_OLD_FRM_COUNT = 0xA2,
+            ZSEC_MAX_FRM_COUNT = 0xA3,
+            ZSEC_CCM_FAIL = 0xA4,
+            ZNWK_INVALID_PARAM = 0xC1,
+            ZNWK_INVALID_REQUEST = 0xC2,
+            ZNWK_NOT_PERMITTED = 0xC3,
+            ZNWK_STARTUP_FAILURE = 0xC4,
+            ZNWK_ALREADY_PRESENT = 0xC5,
+            ZNWK_SYNC_FAILURE = 0xC6,
+            ZNWK_TABLE_FULL = 0xC7,
+            ZNWK_UNKNOWN_DEVICE = 0xC8,
+            ZNWK_UNSUPPORTED_ATTRIBUTE = 0xC9,
+            ZNWK_NO_NETWORKS = 0xCA,
+            ZNWK_LEAVE_UNCONFIRMED = 0xCB,
+            ZNWK_NO_ACK = 0xCC,
+            ZNWK_NO_ROUTE = 0xCD,
+            ZMAC_BEACON_LOSS = 0xE0,
+            ZMAC_CHANNEL_ACCESS_FAILURE = 0xE1,
+            ZMAC_DENIED = 0xE2,
+            ZMAC_DISABLE_TRX_FAILURE = 0xE3,
+            ZMAC_FAILED_SECURITY_CHECK = 0xE4,
+            ZMAC_FRAME_TOO_LONG = 0xE5,
+            ZMAC_INVALID_GTS = 0xE6,
+            ZMAC_INVALID_HANDLE = 0xE7,
+            ZMAC_INVALID_PARAMETER = 0xE8,
+            ZMAC_NO_ACK = 0xE9,
+            ZMAC_NO_BEACON = 0xEA,
+            ZMAC_NO_DATA = 0xEB,
+            ZMAC_NO_SHORT_ADDRESS = 0xEC,
+            ZMAC_OUT_OF_CAP = 0xED,
+            ZMAC_PANID_CONFLICT = 0xEE,
+            ZMAC_REALIGNMENT = 0xEF,
+            ZMAC_TRANSACTION_EXPIRED = 0xF0,
+            ZMAC_TRANSACTION_OVERFLOW = 0xF1,
+            ZMAC_TX_ACTIVE = 0xF2,
+            ZMAC_UNAVAILABLE_KEY = 0xF3,
+            ZMAC_UNSUPPORTED_ATTRIBUTE = 0xF4,
+            ZMAC_UNSUPPORTED_LEGACY = 0xF5,
+            ZMAC_ON_TIME_TOO_LONG = 0xF6,
+            ZMAC_PAST_TIME = 0xF7,
+            ZMAC_TRACKING_OFF = 0xF8,
+            ZMAC_SCAN_IN_PROGRESS = 0xFC
+        }
+
+        /// <summary>
+        /// Channel mask in which bit n stands for radio channel n. Only bits 11 to 26 are named.
+        /// For example, 0x00000800 is bit 11.
+        /// </summary>
+        [Flags]
+        public enum ZIGBEE_CHANNELS : UInt32
+        {
+            NONE = 0x00000000,
+            /// <summary>
+            /// This is the OR of all sixteen single-channel bits, from 0x00000800 up to 0x04000000.
+            /// </summary>
+            ALL_CHANNELS = 0x07FFF800,
+            CHNL_0x00000800 = 0x00000800,
+            CHNL_0x00001000 = 0x00001000,
+            CHNL_0x00002000 = 0x00002000,
+            CHNL_0x00004000 = 0x00004000,
+            CHNL_0x00008000 = 0x00008000,
+            CHNL_0x00010000 = 0x00010000,
+            CHNL_0x00020000 = 0x00020000,
+            CHNL_0x00040000 = 0x00040000,
+            CHNL_0x00080000 = 0x00080000,
+            CHNL_0x00100000 = 0x00100000,
+            CHNL_0x00200000 = 0x00200000,
+            CHNL_0x00400000 = 0x00400000,
+            CHNL_0x00800000 = 0x00800000,
+            CHNL_0x01000000 = 0x01000000,
+            CHNL_0x02000000 = 0x02000000,
+            CHNL_0x04000000 = 0x04000000
+        }
+
+        #endregion
+
+        public CMD_STATUS Status;
+        public ulong IEEEAddress;
+        public ZIGBEE_CHANNELS ScanChannels;
+        public ushort PanID;
+        public byte SecurityLevel;
+        public byte[] PreConfigKey;
+
+        public UTIL_GET_NV_INFO_RESPONSE(CMD_STATUS _Status, ulong _IEEEAddress, ZIGBEE_CHANNELS _ScanChannels, ushort _PanID, byte _SecurityLevel, byte[] _PreConfigKey)
+        {
+            this.Status = _Status;
+            this.IEEEAddress = _IEEEAddress;
+            this.ScanChannels = _ScanChannels;
+            this.PanID = _PanID;
+            this.SecurityLevel = _SecurityLevel;
+            // A null key fails here with NullReferenceException. A key longer than 16 bytes throws
+            // before PreConfigKey is assigned, although the fields above are already set.
+            if (_PreConfigKey.Length > 16)
+            {
+                throw new Exception("Error creating object.");
+            }
+            // The key is always stored at 16 bytes. A shorter key is copied to the front and the
+            // rest stays zero; a 5-byte key, for example, leaves bytes 5 to 15 as 0x00.
+            this.PreConfigKey = new byte[16];
+            Array.Copy(_PreConfigKey, this.PreConfigKey, _PreConfigKey.Length);
+        }
+
+        /// <summary>
+        /// Leaves all other fields at their defaults, so Status reads as SUCCESS (0x00) until it is
+        /// set.
+        /// </summary>
+        public UTIL_GET_NV_INFO_RESPONSE()
+        {
+            this.PreConfigKey = new byte[16];
+        }
+
+    }
+}

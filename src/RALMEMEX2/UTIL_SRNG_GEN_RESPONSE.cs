@@ -1,0 +1,115 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// ZPI2 SRNG_GEN response
+    /// </summary>
+    public class UTIL_SRNG_GEN_RESPONSE : IRESPONSE, IUtil
+    {
+        #region enumerations
+
+        #region STATUS
+
+        /// <summary>
+        /// the response status field
+        /// </summary>
+        public enum CMD_STATUS : byte
+        {
+            /// <summary>
+            /// Same table as the other responses, apart from the name given to 0xF5.
+            /// </summary>
+            SUCCESS = 0,
+            FAIL = 1,
+            INVALID_PARAMETER = 2,
+            NV_OPER_ERROR = 10,
+            MEM_ALLOC_ERROR = 16,
+            ZBUFFER_FULL = 17,
+            ZUNSUPPORTED_MODE = 18,
+            ZMAC_MEM_ERROR = 19,
+            ZMAC_UNSUPPORTED = 24,
+            ZMAC_BAD_STATE = 25,
+            ZMAC_NO_RESOURCE = 26,
+            ZMAC_ACK_PENDING = 27,
+            ZMAC_NO_TIME = 28,
+            ZMAC_TX_ABORTED = 29,
+            ZAF_STATUS_SUCCESS = 0x80,
+            ZAF_STATUS_FAILED = 0x81,
+            ZAF_STATUS_INVALID_PARAMETER = 0x82,
+            ZAF_STATUS_MEM_FAIL = 0x90,
+            /// <summary>
+            /// Duplicates the value of ZNWK_NO_ROUTE, so either name may appear when 0xCD is
+            /// printed.
+            /// </summary>
+            ZAF_STATUS_NO_ROUTE = 0xCD,
+            ZAPS_FAIL = 0xB1,
+            ZAPS_TABLE_FULL = 0xB2,
+            ZAPS_ILLEGAL_REQUEST = 0xB3,
+            ZAPS_INVALID_BINDING = 0xB4,
+            ZAPS_UNSUPPORTED_ATTRIB = 0xB5,
+            ZAPS_NOT_SUPPORTED = 0xB6,
+            ZAPS_NO_ACK = 0xB7,
+            ZSEC_NO_KEY = 0xA1,
+            ZSEC_OLD_FRM_COUNT = 0xA2,
+            ZSEC_MAX_FRM_COUNT = 0xA3,
+            ZSEC_CCM_FAIL = 0xA4,
+            ZNWK_INVALID_PARAM = 0xC1,
+            ZNWK_INVALID_REQUEST = 0xC2,
+            ZNWK_NOT_PERMITTED = 0xC3,
+            ZNWK_STARTUP_FAILURE = 0xC4,
+            ZNWK_ALREADY_PRESENT = 0xC5,
+            ZNWK_SYNC_FAILURE = 0xC6,
+            ZNWK_TABLE_FULL = 0xC7,
+            ZNWK_UNKNOWN_DEVICE = 0xC8,
+            ZNWK_UNSUPPORTED_ATTRIBUTE = 0xC9,
+            ZNWK_NO_NETWORKS = 0xCA,
+            ZNWK_LEAVE_UNCONFIRMED = 0xCB,
+            ZNWK_NO_ACK = 0xCC,
+            ZNWK_NO_ROUTE = 0xCD,
+            ZMAC_BEACON_LOSS = 0xE0,
+            ZMAC_CHANNEL_ACCESS_FAILURE = 0xE1,
+            ZMAC_DENIED = 0xE2,
+            ZMAC_DISABLE_TRX_FAILURE = 0xE3,
+            ZMAC_FAILED_SECURITY_CHECK = 0xE4,
+            ZMAC_FRAME_TOO_LONG = 0xE5,
+            ZMAC_INVALID_GTS = 0xE6,
+            ZMAC_INVALID_HANDLE = 0xE7,
+            ZMAC_INVALID_PARAMETER = 0xE8,
+            ZMAC_NO_ACK = 0xE9,
+            ZMAC_NO_BEACON = 0xEA,
+            ZMAC_NO_DATA = 0xEB,
+            ZMAC_NO_SHORT_ADDRESS = 0xEC,
+            ZMAC_OUT_OF_CAP = 0xED,
+            ZMAC_PANID_CONFLICT = 0xEE,
+            ZMAC_REALIGNMENT = 0xEF,
+            ZMAC_TRANSACTION_EXPIRED = 0xF0,
+            ZMAC_TRANSACTION_OVERFLOW = 0xF1,
+            ZMAC_TX_ACTIVE = 0xF2,
+            ZMAC_UNAVAILABLE_KEY = 0xF3,
+            ZMAC_UNSUPPORTED_ATTRIBUTE = 0xF4,
+            /// <summary>
+            /// 0xF5 is named for a random-generation failure in this reply only; elsewhere the same
+            /// byte is ZMAC_INVALID_GROUP_KEY.
+            /// </summary>
+            ZAP_RANDOM_GENERATE_FAIL = 0xF5,
+            ZMAC_ON_TIME_TOO_LONG = 0xF6,
+            ZMAC_PAST_TIME = 0xF7,
+            ZMAC_TRACKING_OFF = 0xF8,
+            ZMAC_SCAN_IN_PROGRESS = 0xFC
+        };
+        #endregion
+
+        #endregion
+
+        public CMD_STATUS Status;
+        /// <summary>
+        /// Status is the only field this reply holds.
+        /// </summary>
+        public UTIL_SRNG_GEN_RESPONSE(CMD_STATUS Status)
+        {
+            this.Status = Status;
+        }
+
+        public UTIL_SRNG_GEN_RESPONSE()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Has no fields, so an instance carries nothing beyond its type.
+    /// </summary>
+    public class ZB_BIND_DEVICE_RSP : IRESPONSE, ISimpleAPI
+    {
+        public ZB_BIND_DEVICE_RSP()
+        {
+        }
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Reply with a status, the config id, a length byte and a value that is always held in a
+    /// 255-byte array.
+    /// </summary>
+    public class ZB_READ_CONFIGURATION_RSP : IRESPONSE, ISimpleAPI
+    {
+        /// <summary>
+        /// A distinct nested type with the same values as the other replies' CMD_STATUS, so a cast
+        /// is needed to convert. Unnamed byte values can still be held.
+        /// </summary>
+        public enum CMD_STATUS : byte
+        {
+            /// <summary>
+            /// This is 0x00. ZAF_STATUS_SUCCESS is 0x80, so comparing with SUCCESS alone rejects
+            /// 0x80.
+            /// </summary>
+            SUCCESS = 0x00,
+            FAIL = 0x01,
+            INVALID_PARAMETER = 0x02,
+            NV_OPER_ERROR = 0x0A,
+            MEM_ALLOC_ERROR = 0x10,
+            ZBUFFER_FULL = 0x11,
+            ZUNSUPPORTED_MODE = 0x12,
+            ZMAC_MEM_ERROR = 0x13,
+            ZMAC_UNSUPPORTED = 0x18,
+            ZMAC_BAD_STATE = 0x19,
+            ZMAC_NO_RESOURCE = 0x1A,
+            ZMAC_ACK_PENDING = 0x1B,
+            ZMAC_NO_TIME = 0x1C,
+            ZMAC_TX_ABORTED = 0x1D,
+            ZAF_STATUS_SUCCESS = 0x80,
+            ZAF_STATUS_FAILED = 0x81,
+            ZAF_STATUS_INVALID_PARAMETER = 0x82,
+            ZAF_STATUS_MEM_FAIL = 0x90,
+            /// <summary>
+            /// Same value as ZNWK_NO_ROUTE, so ToString may give either name and a switch cannot
+            /// hold both.
+            /// </summary>
+            ZAF_STATUS_NO_ROUTE = 0xCD,
+            ZAPS_FAIL = 0xB1,
+            ZAPS_TABLE_FULL = 0xB2,
+            ZAPS_ILLEGAL_REQUEST = 0xB3,
+            ZAPS_INVALID_BINDING = 0xB4,
+            ZAPS_UNSUPPORTED_ATTRIB = 0xB5,
+            ZAPS_NOT_SUPPORTED = 0xB6,
+            ZAPS_NO_ACK = 0xB7,
+            ZSEC_NO_KEY = 0xA1,
+            ZSEC_OLD_FRM_COUNT = 0xA2,
+            ZSEC_MAX_FRM_COUNT = 0xA3,
+            ZSEC_CCM_FAIL = 0xA4,
+            ZNWK_INVALID_PARAM = 0xC1,
+            ZNWK_INVALID_REQUEST = 0xC2,
+            ZNWK_NOT_PERMITTED = 0xC3,
+            ZNWK_STARTUP_FAILURE = 0xC4,
+            ZNWK_ALREADY_PRESENT = 0xC5,
+            ZNWK_SYNC_FAILURE = 0xC6,
+            ZNWK_TABLE_FULL = 0xC7,
+            ZNWK_UNKNOWN_DEVICE = 0xC8,
+            ZNWK_UNSUPPORTED_ATTRIBUTE = 0xC9,
+            ZNWK_NO_NETWORKS = 0xCA,
+            ZNWK_LEAVE_UNCONFIRMED = 0xCB,
+            ZNWK_NO_ACK = 0xCC,
+            ZNWK_NO_ROUTE = 0xCD,
+            ZMAC_BEACON_LOSS = 0xE0,
+            ZMAC_CHANNEL_ACCESS_FAILURE = 0xE1,
+            ZMAC_DENIED = 0xE2,
+            ZMAC_DISABLE_TRX_FAILURE = 0xE3,
+            ZMAC_FAILED_SECURITY_CHECK = 0xE4,
+            ZMAC_FRAME_TOO_LONG = 0xE5,
+            ZMAC_INVALID_GTS = 0xE6,
+            ZMAC_INVALID_HANDLE = 0xE7,
+            ZMAC_INVALID_PARAMETER = 0xE8,
+            ZMAC_NO_ACK = 0xE9,
+            ZMAC_NO_BEACON = 0xEA,
+            ZMAC_NO_DATA = 0xEB,
+            ZMAC_NO_SHORT_ADDRESS = 0xEC,
+            ZMAC_OUT_OF_CAP = 0xED,
+            ZMAC_PANID_CONFLICT = 0xEE,
+            ZMAC_REALIGNMENT = 0xEF,
+            ZMAC_TRANSACTION_EXPIRED = 0xF0,
+            ZMAC_TRANSACTION_OVERFLOW = 0xF1,
+            ZMAC_TX_ACTIVE = 0xF2,
+            ZMAC_UNAVAILABLE_KEY = 0xF3,
+            ZMAC_UNSUPPORTED_ATTRIBUTE = 0xF4,
+            ZMAC_INVALID_ADDRESS = 0xF5,
+            ZMAC_ON_TIME_TOO_LONG = 0xF6,
+            ZMAC_PAST_TIME = 0xF7,
+            ZMAC_TRACKING_OFF = 0xF8,
+            ZMAC_SCAN_IN_PROGRESS = 0xFC,
+        }
+
+        public CMD_STATUS Status;
+        public byte ConfigId;
+        /// <summary>
+        /// Kept as passed and not checked against _Value. Value.Length is always 255, so read the
+        /// size from here.
+        /// </summary>
+        public byte Len;
+        public byte[] Value;  //MAX_CONFIG_SIZE = 255
+
+        #region Constructors
+
+        public ZB_READ_CONFIGURATION_RSP(CMD_STATUS _Status, byte _ConfigId, byte _Len, byte[] _Value)
+        {
+            Status = _Status;
+            ConfigId = _ConfigId;
+            Len = _Len;
+            
+            // A null _Value throws here. More than 255 bytes throws before the copy.
+            if (_Value.Length > 255) throw new Exception("Error creating object.");
+            // Fresh 255-byte array. For example, a 4-byte value fills indexes 0 to 3 and leaves
+            // the rest zero.
+            Value = new byte[255];
+            Array.Copy(_Value, Value, _Value.Length);
+        }
+
+        public ZB_READ_CONFIGURATION_RSP()
+        {
+            // Keeps Value non-null and 255 bytes long. Status stays 0, which reads as SUCCESS.
+            Value = new byte[255];
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+namespace RALMEMEX2
+{
+public partial class ZDO_USER_DESC_REQ : IREQUEST, IZDO
+ {
+  /// <summary>
+  /// The destination answers for NWKAddrOfInterest.
+  /// </summary>
+  public UInt16 DstAddr;
+  public UInt16 NWKAddrOfInterest;
+ public ZDO_USER_DESC_REQ(UInt16 dstAddr, UInt16 nWKAddrOfInterest)
+ {
+  DstAddr = dstAddr;
+  NWKAddrOfInterest = nWKAddrOfInterest;
+ }
+ public ZDO_USER_DESC_REQ()
+ {
+ }
+}
+}

@@ -1,0 +1,81 @@
+using System;
+
+namespace RALMEMEX2
+{
+    public class ZMAC_POLL_REQUEST : IREQUEST, IMAC
+    {
+        public enum ADDRESS_MODE : byte
+        {
+            FRAMECTL = (byte)0x00,
+            RESERVED = (byte)0x01,
+            SHORT = (byte)0x02,
+            EXT = (byte)0x03,
+            USE_SOURCE = (byte)0x0F,
+        }
+
+        public ADDRESS_MODE CoordAddressMode;
+        /// <summary>
+        /// Held in 64 bits whatever CoordAddressMode says, so a short address sits in the low bits
+        /// of the same field.
+        /// </summary>
+        public ulong CoordAddress;
+        public ushort CoordPanID;
+
+        public byte[] KeySource;
+
+        public enum SECURITY_LEVEL : byte
+        {
+            NONE = (byte)0x00,
+            MIC32_AES = (byte)0x01,
+            MIC64_AES = (byte)0x02,
+            MIC128_AES = (byte)0x03,
+            ENC = (byte)0x04,
+            ENC_MIC32_AES = (byte)0x05,
+            ENC_MIC64_AES = (byte)0x06,
+            ENC_MIC128_AES = (byte)0x07,
+        }
+
+        public SECURITY_LEVEL SecurityLevel;
+
+        public enum KEY_ID_MODE : byte
+        {
+            INDEX = (byte)0x00,
+            SOURCE_4 = (byte)0x01,
+            SOURCE_8 = (byte)0x02,
+            INDEX_AND_SOURCE = (byte)0x03,
+        }
+
+        public KEY_ID_MODE KeyIdMode;
+        public byte KeyIndex;
+
+        public ZMAC_POLL_REQUEST(ADDRESS_MODE CoordAddressMode, ulong CoordAddress, ushort CoordPanID, byte[] KeySource,
+             SECURITY_LEVEL SecurityLevel, KEY_ID_MODE KeyIdMode, byte KeyIndex)
+        {
+            this.CoordAddressMode = CoordAddressMode; // : ADDRESS_MODE;
+            this.CoordAddress = CoordAddress; // : ulong;
+            this.CoordPanID = CoordPanID; // : ushort;
+
+            // KeySource over 8 bytes throws; a null array fails on Length.
+            if (KeySource.Length > 8)
+            {
+                throw new Exception("Error creating object.");
+            }
+
+            // Always 8 bytes; shorter input is zero-padded at the end.
+            this.KeySource = new byte[8];
+            System.Array.Copy(KeySource, this.KeySource, KeySource.Length); // : byte[8]
+
+            this.SecurityLevel = SecurityLevel; // : SECURITY_LEVEL;
+            this.KeyIdMode = KeyIdMode; // : KEY_ID_MODE;
+            this.KeyIndex = KeyIndex; // : byte;
+        }
+
+        /// <summary>
+        /// Default CoordAddressMode is FRAMECTL (0x00) and KeySource eight zeros.
+        /// </summary>
+        public ZMAC_POLL_REQUEST()
+        {
+            this.KeySource = new byte[8];
+        }
+    }
+}
