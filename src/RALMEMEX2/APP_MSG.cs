@@ -254,6 +254,44 @@ namespace RALMEMEX2
         }
 
         [StructLayout(LayoutKind.Auto)]
+        public struct BLIND_NODE_REQUEST
+        {
+            public enum REPORT_TYPE : byte
+            {
+                GET_XY_POS = 0x00,
+                GET_NUMBER_REF_NODES = 0x01,
+                GET_REF_INFO = 0x02,
+                GET_REF_AND_MEAS_INFO = 0x03
+            }
+            public enum FILTERED : byte
+            {
+                NONE = 0x00,
+                FILTERED = 0x01,
+                PARTIAL_FILTERED = 0x02
+            }
+            public REPORT_TYPE reptype;
+            public UInt16 reportshortaddr;
+            public UInt16 nodeshortaddr;
+            public Byte nodemac;
+            public FILTERED filter;
+            public UInt16 filterval;
+
+        }
+
+        /// <summary>
+        /// Empty payloads: the message ID alone identifies the request.
+        /// </summary>
+        [StructLayout(LayoutKind.Auto)]
+        public struct REFERENCE_NODE_CONFIGURATION_REQUEST
+        {
+        }
+
+        [StructLayout(LayoutKind.Auto)]
+        public struct BLIND_NODE_CONFIGURATION_REQUEST
+        {
+        }
+
+        [StructLayout(LayoutKind.Auto)]
         public struct BLIND_NODE_CONFIGURATION
         {
             public enum BLIND_NODE_MODE : byte

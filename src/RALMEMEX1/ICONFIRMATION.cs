@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Confirmation interface.
+    /// </summary>
+    public interface ICONFIRMATION
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Indication interface.
+    /// </summary>
+    public interface IINDICATION
+    {
+    }
+}

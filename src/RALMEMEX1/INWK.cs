@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Network subsystem interface.
+    /// </summary>
+    public interface INWK
+    {
+    }
+}

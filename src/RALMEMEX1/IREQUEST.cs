@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Request interface.
+    /// </summary>
+    public interface IREQUEST
+    {
+    }
+}

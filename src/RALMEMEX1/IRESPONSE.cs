@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Response interface.
+    /// </summary>
+    public interface IRESPONSE
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// Simple API subsystem interface.
+    /// </summary>
+    public interface ISimpleApi
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// System subsystem interface.
+    /// </summary>
+    public interface ISystem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX1
+{
+    /// <summary>
+    /// User test subsystem interface.
+    /// </summary>
+    public interface IUserTest
+    {
+    }
+}

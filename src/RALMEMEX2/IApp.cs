@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Application subsystem interface.
+    /// </summary>
+    public interface IApp
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Debug subsystem interface.
+    /// </summary>
+    public interface IDebug
+    {
+    }
+}

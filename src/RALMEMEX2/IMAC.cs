@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// MAC subsystem interface.
+    /// </summary>
+    public interface IMAC
+    {
+    }
+}

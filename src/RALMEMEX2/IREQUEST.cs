@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Request interface.
+    /// </summary>
+    public interface IREQUEST
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Response interface.
+    /// </summary>
+    public interface IRESPONSE
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Simple API subsystem interface.
+    /// </summary>
+    public interface ISimpleAPI
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// System subsystem interface.
+    /// </summary>
+    public interface ISystem
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// Utility subsystem interface.
+    /// </summary>
+    public interface IUtil
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace RALMEMEX2
+{
+    /// <summary>
+    /// ZDO subsystem interface.
+    /// </summary>
+    public interface IZDO
+    {
+    }
+}
