@@ -167,19 +167,19 @@ namespace RALMEMEX1
     public class SYS_KEY_EVENT : IREQUEST, ISystem
     {
         /// <summary>
-        /// Implicit numbering makes KEY_1 equal 0 and KEY_8 equal 7, one less than the digit in the
-        /// name.
+        /// Each key is a distinct bit, so keys can be combined into one byte by OR. For example,
+        /// KEY_1 | KEY_3 = 0x05.
         /// </summary>
         public enum KEY_EVENT : byte
         {
-            KEY_1,
-            KEY_2,
-            KEY_3,
-            KEY_4,
-            KEY_5,
-            KEY_6,
-            KEY_7,
-            KEY_8
+            KEY_1 = 0x01,
+            KEY_2 = 0x02,
+            KEY_3 = 0x04,
+            KEY_4 = 0x08,
+            KEY_5 = 0x10,
+            KEY_6 = 0x20,
+            KEY_7 = 0x40,
+            KEY_8 = 0x80
         }
 
         /// <summary>

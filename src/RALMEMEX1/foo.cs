@@ -6,7 +6,7 @@ namespace RALMEMEX1
     /// Carries the status, endpoint and transaction ID of a send confirmation. The parameterless
     /// constructor leaves all three at zero.
     /// </summary>
-    public class AF_SENDMSG_CONFIRM : IREQUEST, IAF
+    public class AF_SENDMSG_CONFIRM : ICONFIRMATION, IAF
     {
         public byte Status;
         public byte Endpoint;

@@ -115,7 +115,7 @@ namespace RALMEMEX2
 		{
 		}
 	}
-	public class ZMAC_INIT_RESPONSE : IRESPONSE
+	public class ZMAC_INIT_RESPONSE : IRESPONSE, IMAC
 	{
 		public enum CMD_STATUS : byte
 		{

@@ -15,14 +15,14 @@ namespace RALMEMEX2
         /// </summary>
         public System.UInt16 NwkAddr;
         public System.Byte NumInClusters;
-        public byte[] InClusterList;
+        public System.UInt16[] InClusterList;
         public System.Byte NumOutClusters;
-        public byte[] OutClusterList;
+        public System.UInt16[] OutClusterList;
 
         /// <summary>
         /// Full Constructor
         /// </summary>
-        public ZDO_MATCH_DESC_RSP_SENT(System.UInt16 NwkAddr, System.Byte NumInClusters, byte[] InClusterList, System.Byte NumOutClusters, byte[] OutClusterList)
+        public ZDO_MATCH_DESC_RSP_SENT(System.UInt16 NwkAddr, System.Byte NumInClusters, System.UInt16[] InClusterList, System.Byte NumOutClusters, System.UInt16[] OutClusterList)
         {
             this.NwkAddr = NwkAddr;
             this.NumInClusters = NumInClusters;
@@ -30,22 +30,22 @@ namespace RALMEMEX2
             // array is not shared and unused slots stay zero; for example, 3 clusters leave slots
             // 3 to 254 at zero. A null list throws when its Length is read.
             if (InClusterList.Length>255) throw new Exception("Error creating object.");
-            this.InClusterList = new byte[255];
+            this.InClusterList = new System.UInt16[255];
             Array.Copy(InClusterList, this.InClusterList, InClusterList.Length);
             this.NumOutClusters = NumOutClusters;
             if (OutClusterList.Length>255) throw new Exception("Error creating object.");
-            this.OutClusterList = new byte[255];
+            this.OutClusterList = new System.UInt16[255];
             Array.Copy(OutClusterList, this.OutClusterList, OutClusterList.Length);
         }
 
         /// <summary>
-        /// The parameterless constructor still allocates both 255-byte lists so a parser can fill
+        /// The parameterless constructor still allocates both 255-slot lists so a parser can fill
         /// them in place without checking for null.
         /// </summary>
         public ZDO_MATCH_DESC_RSP_SENT()
         {
-            this.InClusterList = new byte[255];
-            this.OutClusterList = new byte[255];
+            this.InClusterList = new System.UInt16[255];
+            this.OutClusterList = new System.UInt16[255];
         }
     }
 }

@@ -35,10 +35,10 @@ namespace RALMEMEX2
 
         public enum SCAN_TYPE : byte
         {
-            ACTIVE = (byte)0x00,
-            PASSIVE = (byte)0x01,
-            ORPHAN = (byte)0x02,
-            ED = (byte)0x03,
+            ACTIVE = (byte)0x01,
+            PASSIVE = (byte)0x02,
+            ORPHAN = (byte)0x03,
+            ED = (byte)0x00,
             ENHANCED_ACTIVE = (byte)0x05
         }
 
@@ -102,7 +102,7 @@ namespace RALMEMEX2
         }
 
         /// <summary>
-        /// Default ScanChannels is NONE (no bits set), ScanType ACTIVE and KeySource eight zeros.
+        /// Default ScanChannels is NONE (no bits set), ScanType ED and KeySource eight zeros.
         /// </summary>
         public ZMAC_SCAN_REQUEST()
         {
