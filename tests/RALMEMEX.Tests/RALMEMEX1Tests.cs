@@ -1,7 +1,7 @@
 using System;
-using System.Linq;
 using Xunit;
 using RALMEMEX1;
+using static RALMEMEX.Tests.BufferRules;
 
 namespace RALMEMEX.Tests
 {
@@ -10,16 +10,6 @@ namespace RALMEMEX.Tests
     /// </summary>
     public class RALMEMEX1Tests
     {
-        /// <summary>
-        /// A fixed buffer holds its input at the front and zeros after it.
-        /// </summary>
-        internal static void AssertPadded<T>(T[] input, T[] buffer, int length)
-        {
-            Assert.Equal(length, buffer.Length);
-            Assert.Equal(input, buffer.Take(input.Length));
-            Assert.All(buffer.Skip(input.Length), value => Assert.Equal(default(T), value));
-        }
-
         [Fact]
         public void SystemSetNvAndItsReply()
         {
@@ -184,6 +174,9 @@ namespace RALMEMEX.Tests
             Assert.Equal((int)request + 0x1000, (int)reply);
         }
 
+        /// <summary>
+        /// Builds a message from a byte array and returns its fixed buffer; the number is the buffer's length.
+        /// </summary>
         public static TheoryData<int, Func<byte[], byte[]>> Buffers => new TheoryData<int, Func<byte[], byte[]>>
         {
             { 255, bytes => new AF_SENDMSG_REQUEST(1, 1, 0x1234, 1, 0x0006, (byte)bytes.Length, bytes, 0, 30).PayloadValue },
@@ -193,16 +186,9 @@ namespace RALMEMEX.Tests
                 bytes, ZMAC_SCAN_REQUEST.SECURITY_LEVEL.NO_SECURITY, ZMAC_SCAN_REQUEST.KEY_ID_MODE.NOT_USED, 0).KeySource },
         };
 
-        [Theory]
-        [MemberData(nameof(Buffers))]
-        public void ArrayLongerThanItsBufferThrowsAndAFullOneIsTakenWhole(int length, Func<byte[], byte[]> build)
-        {
-            var full = Enumerable.Range(1, length).Select(i => (byte)i).ToArray();
-            Assert.Equal(full, build(full));
-            var error = Assert.Throws<Exception>(() => build(new byte[length + 1]));
-            Assert.Equal("Error creating object.", error.Message);
-        }
-
+        /// <summary>
+        /// A parameterless message's buffer and its full length.
+        /// </summary>
         public static TheoryData<int, Func<Array>> EmptyBuffers => new TheoryData<int, Func<Array>>
         {
             { 255, () => new AF_SENDMSG_REQUEST().PayloadValue },
@@ -211,13 +197,6 @@ namespace RALMEMEX.Tests
             { 16, () => new SYS_SET_PRECONFIG_KEY().PreConfigKey },
             { 8, () => new ZMAC_SCAN_REQUEST().KeySource },
         };
-
-        [Theory]
-        [MemberData(nameof(EmptyBuffers))]
-        public void ParameterlessConstructorAllocatesTheFullBuffer(int length, Func<Array> buffer)
-        {
-            Assert.Equal(length, buffer().Length);
-        }
 
         [Fact]
         public void KeyEventKeysAreTheNewerLibrarysBits()

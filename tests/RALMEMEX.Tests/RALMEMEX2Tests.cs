@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Xunit;
 using RALMEMEX2;
-using static RALMEMEX.Tests.RALMEMEX1Tests;
+using static RALMEMEX.Tests.BufferRules;
 
 namespace RALMEMEX.Tests
 {
@@ -234,6 +234,9 @@ namespace RALMEMEX.Tests
             Assert.Equal((int)request & 0x0FFF, (int)reply & 0x0FFF);
         }
 
+        /// <summary>
+        /// Builds a message from a byte array and returns its fixed buffer; the number is the buffer's length.
+        /// </summary>
         public static TheoryData<int, Func<byte[], byte[]>> Buffers => new TheoryData<int, Func<byte[], byte[]>>
         {
             { 255, bytes => new ZB_SEND_DATA_REQUEST(0x1234, 0x0006, 1, ZB_SEND_DATA_REQUEST.TXOPTIONS_TYPE.NONE, 30, (byte)bytes.Length, bytes).PayloadValue },
@@ -244,16 +247,9 @@ namespace RALMEMEX.Tests
             { 2, bytes => new GP_SET_PARAMETER(0x01, bytes).Data },
         };
 
-        [Theory]
-        [MemberData(nameof(Buffers))]
-        public void ArrayLongerThanItsBufferThrowsAndAFullOneIsTakenWhole(int length, Func<byte[], byte[]> build)
-        {
-            var full = Enumerable.Range(1, length).Select(i => (byte)i).ToArray();
-            Assert.Equal(full, build(full));
-            var error = Assert.Throws<Exception>(() => build(new byte[length + 1]));
-            Assert.Equal("Error creating object.", error.Message);
-        }
-
+        /// <summary>
+        /// A parameterless message's buffer and its full length.
+        /// </summary>
         public static TheoryData<int, Func<Array>> EmptyBuffers => new TheoryData<int, Func<Array>>
         {
             { 255, () => new ZB_SEND_DATA_REQUEST().PayloadValue },
@@ -263,13 +259,6 @@ namespace RALMEMEX.Tests
             { 8, () => new ZMAC_SCAN_REQUEST().KeySource },
             { 2, () => new GP_SET_PARAMETER().Data },
         };
-
-        [Theory]
-        [MemberData(nameof(EmptyBuffers))]
-        public void ParameterlessConstructorAllocatesTheFullBuffer(int length, Func<Array> buffer)
-        {
-            Assert.Equal(length, buffer().Length);
-        }
 
         [Theory]
         [InlineData(ZMAC_SCAN_REQUEST.SCAN_TYPE.ED, ZMAC_SCAN_CNF.SCAN_TYPE.ENERGY_DETECT)]
