@@ -44,32 +44,30 @@ namespace RALMEMEX.Example
             return 0;
         }
 
-        private static string Markers1(object message)
+        private static (bool, string)[] Markers1(object message)
         {
-            var markers = new (bool, string)[]
+            return new (bool, string)[]
             {
                 (message is R1.IREQUEST, nameof(R1.IREQUEST)), (message is R1.IRESPONSE, nameof(R1.IRESPONSE)),
                 (message is R1.IRESPONSE_CALLBACK, nameof(R1.IRESPONSE_CALLBACK)), (message is R1.ICONFIRMATION, nameof(R1.ICONFIRMATION)),
                 (message is R1.IINDICATION, nameof(R1.IINDICATION)), (message is R1.IAF, nameof(R1.IAF)), (message is R1.IAPS, nameof(R1.IAPS)),
             };
-            return string.Join(", ", markers.Where(marker => marker.Item1).Select(marker => marker.Item2));
         }
 
-        private static string Markers2(object message)
+        private static (bool, string)[] Markers2(object message)
         {
-            var markers = new (bool, string)[]
+            return new (bool, string)[]
             {
                 (message is R2.IREQUEST, nameof(R2.IREQUEST)), (message is R2.IRESPONSE, nameof(R2.IRESPONSE)),
                 (message is R2.IRESPONSE_CALLBACK, nameof(R2.IRESPONSE_CALLBACK)), (message is R2.ICONFIRMATION, nameof(R2.ICONFIRMATION)),
                 (message is R2.IINDICATION, nameof(R2.IINDICATION)), (message is R2.IAF, nameof(R2.IAF)),
             };
-            return string.Join(", ", markers.Where(marker => marker.Item1).Select(marker => marker.Item2));
         }
 
-        private static void Print(string library, Enum id, string markers, ushort address, byte length, byte[] buffer)
+        private static void Print(string library, Enum id, (bool, string)[] markers, ushort address, byte length, byte[] buffer)
         {
             Console.WriteLine($"{library} {id} = 0x{Convert.ToInt32(id):X4}");
-            Console.WriteLine($"  markers: {markers}");
+            Console.WriteLine("  markers: " + string.Join(", ", markers.Where(marker => marker.Item1).Select(marker => marker.Item2)));
             Console.WriteLine($"  address: 0x{address:X4}, payload length: {length}, buffer of {buffer.Length} bytes: "
                 + string.Join(" ", buffer.Take(16).Select(b => b.ToString("X2"))) + " ...");
         }
