@@ -21,8 +21,8 @@ public class ZDO_SYSTEM_SERVER_DISC_RESPONSECB : IRESPONSE_CALLBACK, IZDO
         BACKUP_TRUST_CENTER                 = 0x0002,
         PRIM_BIND_TABLE_CACHE               = 0x0004,
         BAK_BIND_TABLE_CACHE                = 0x0008,
-        PRIM_DISC_CACHE                     = 0x0016,
-        BAK_DISC_CACHE                      = 0x0032
+        PRIM_DISC_CACHE                     = 0x0010,
+        BAK_DISC_CACHE                      = 0x0020
 	}	
 
     /// <summary>
