@@ -34,8 +34,8 @@ public partial class ZDO_NODE_DESC_RSP : IRESPONSE_CALLBACK, IZDO
    ALLOCATE_ADDRESS = 0x80,
   }
   /// <summary>
-  /// The last two values, 0x16 and 0x32, each have several bits set, so testing for them overlaps
-  /// the lower flags. For example, 0x16 includes 0x04.
+  /// Each value is a single bit, so testing for one does not overlap
+  /// the other flags.
   /// </summary>
   [Flags]
   public enum SERVER_CAPABILITY : ushort
@@ -45,8 +45,8 @@ public partial class ZDO_NODE_DESC_RSP : IRESPONSE_CALLBACK, IZDO
    BACKUP_TRUST_CENTER = 0x02,
    PRIM_BIND_TABLE_CACHE = 0x04,
    BAK_BIND_TABLE_CACHE = 0x08,
-   PRIM_DISC_CACHE = 0x16,
-   BAK_DISC_CACHE = 0x32,
+   PRIM_DISC_CACHE = 0x10,
+   BAK_DISC_CACHE = 0x20,
   }
   public UInt16 SrcAddr;
   public ZDO_STATUS Status;
