@@ -26,11 +26,11 @@ namespace RALMEMEX2
 			PRIM_BIND_TABLE_CACHE                         = 0x04,
 			BAK_BIND_TABLE_CACHE                          = 0x08,
 			/// <summary>
-			/// Taken as written, this value and the next overlap bits of the lower members, so a
-			/// mask holding them also tests positive for some of those members with HasFlag.
+			/// This value and the next are single bits above the lower members, so each can be
+			/// tested on its own with HasFlag.
 			/// </summary>
-			PRIM_DISC_CACHE                               = 0x16,
-			BAK_DISC_CACHE                                = 0x32,
+			PRIM_DISC_CACHE                               = 0x10,
+			BAK_DISC_CACHE                                = 0x20,
 		}
 
 		public enum ZDO_STATUS : byte
