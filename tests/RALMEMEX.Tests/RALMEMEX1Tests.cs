@@ -97,6 +97,13 @@ namespace RALMEMEX.Tests
             AssertPadded(devices, callback.AssocDevList, 255);
             Assert.IsAssignableFrom<IRESPONSE_CALLBACK>(callback);
             Assert.IsAssignableFrom<IZDO>(callback);
+
+            var discovery = new ZDO_SYSTEM_SERVER_DISC_RESPONSECB(ZDO_SYSTEM_SERVER_DISC_RESPONSECB.CMD_STATUS.SUCCESS, 0x796F,
+                (ZDO_SYSTEM_SERVER_DISC_RESPONSECB.SERVER_CAPABILITY)0x0010);
+            Assert.True(discovery.ServerMask.HasFlag(ZDO_SYSTEM_SERVER_DISC_RESPONSECB.SERVER_CAPABILITY.PRIM_DISC_CACHE));
+            Assert.False(discovery.ServerMask.HasFlag(ZDO_SYSTEM_SERVER_DISC_RESPONSECB.SERVER_CAPABILITY.PRIM_BIND_TABLE_CACHE));
+            var node = new ZDO_NODEDESCRIPTOR_RESPONSECB { ServerMask = (ZDO_NODEDESCRIPTOR_RESPONSECB.SERVER_CAPABILITY)0x0020 };
+            Assert.True(node.ServerMask.HasFlag(ZDO_NODEDESCRIPTOR_RESPONSECB.SERVER_CAPABILITY.BAK_DISC_CACHE));
         }
 
         [Fact]

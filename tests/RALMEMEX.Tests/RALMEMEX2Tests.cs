@@ -130,6 +130,12 @@ namespace RALMEMEX.Tests
             Assert.All(reply.RoutingTableList.Skip(1), Assert.Null);
             Assert.IsAssignableFrom<IRESPONSE_CALLBACK>(reply);
             Assert.IsAssignableFrom<IZDO>(reply);
+
+            var discovery = new ZDO_SERVER_DISC_RSP(0x796F, ZDO_SERVER_DISC_RSP.ZDO_STATUS.ZDP_SUCCESS, (ZDO_SERVER_DISC_RSP.SERVER_CAPABILITY)0x0010);
+            Assert.True(discovery.ServerMask.HasFlag(ZDO_SERVER_DISC_RSP.SERVER_CAPABILITY.PRIM_DISC_CACHE));
+            Assert.False(discovery.ServerMask.HasFlag(ZDO_SERVER_DISC_RSP.SERVER_CAPABILITY.PRIM_BIND_TABLE_CACHE));
+            var node = new ZDO_NODE_DESC_RSP { ServerMask = (ZDO_NODE_DESC_RSP.SERVER_CAPABILITY)0x0020 };
+            Assert.True(node.ServerMask.HasFlag(ZDO_NODE_DESC_RSP.SERVER_CAPABILITY.BAK_DISC_CACHE));
         }
 
         [Fact]
