@@ -745,7 +745,7 @@ namespace RALMEMEX1
         public ZIGBEE_CHANNELS ChannelMask;
         public byte ScanDuration;
         public byte ScanCount;
-        public ushort c;
+        public ushort NwkManagerAddr;
         public enum ADDRESS_MODE : byte
         {
             ADDRESS_NOT_PRESENT = 0,
@@ -812,8 +812,7 @@ namespace RALMEMEX1
             this.ChannelMask = channelMask;
             this.ScanDuration = scanDuration;
             this.ScanCount = scanCount;
-            // The last constructor argument is stored in c.
-            this.c = managerAddr;
+            this.NwkManagerAddr = managerAddr;
         }
 
         public ZDO_MGMT_NWK_UPDATE_REQUEST() { }
