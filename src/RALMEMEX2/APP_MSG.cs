@@ -52,23 +52,23 @@ namespace RALMEMEX2
         private LOC_REQ_MESSAGE_ID LOC_REQ_MESSAGE_IDDummyObj;
 
         /// <summary>
-        /// p4 is stored as given and is not checked against p5.Length, so MsgLen can disagree with
+        /// msgLen is stored as given and is not checked against message.Length, so MsgLen can disagree with
         /// the bytes actually copied.
         /// </summary>
-        public APP_MSG(Byte p0, UInt16 p1, Byte p2, UInt16 p3, Byte p4, Byte[] p5)
+        public APP_MSG(Byte appEndpoint, UInt16 destAddress, Byte destEndpoint, UInt16 clusterID, Byte msgLen, Byte[] message)
         {
-            this.AppEndpoint = p0;
-            this.DestAddress = p1;
-            this.DestEndpoint = p2;
-            this.ClusterID = p3;
-            this.MsgLen = p4;
-            // Message is a fixed 255-byte buffer, so more input cannot fit; a null p5 fails on
+            this.AppEndpoint = appEndpoint;
+            this.DestAddress = destAddress;
+            this.DestEndpoint = destEndpoint;
+            this.ClusterID = clusterID;
+            this.MsgLen = msgLen;
+            // Message is a fixed 255-byte buffer, so more input cannot fit; a null message fails on
             // this line before anything else.
-            if(p5.Length > 255) throw new Exception("Error creating object.");
-            // Bytes past p5.Length stay zero; consumers should rely on MsgLen, not the array
+            if(message.Length > 255) throw new Exception("Error creating object.");
+            // Bytes past message.Length stay zero; consumers should rely on MsgLen, not the array
             // length.
             this.Message = new Byte[255];
-            Array.Copy(p5, Message, p5.Length);
+            Array.Copy(message, Message, message.Length);
         }
 
         /// <summary>

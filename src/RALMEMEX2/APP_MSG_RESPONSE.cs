@@ -87,9 +87,9 @@ namespace RALMEMEX2
         }
 	    public CMD_STATUS Status;
 
-        public APP_MSG_RESPONSE(CMD_STATUS p0)
+        public APP_MSG_RESPONSE(CMD_STATUS status)
         {
-            this.Status = p0;
+            this.Status = status;
         }
 
         /// <summary>

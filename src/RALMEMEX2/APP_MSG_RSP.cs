@@ -49,19 +49,19 @@ namespace RALMEMEX2
         private LOC_RSP_MESSAGE_ID LOC_RSP_MESSAGE_IDDummyObj;
 
         /// <summary>
-        /// Same rules as the request constructor: at most 255 bytes, null p5 throws, MsgLen is not
+        /// Same rules as the request constructor: at most 255 bytes, null message throws, MsgLen is not
         /// checked against the data.
         /// </summary>
-        public APP_MSG_RSP(Byte p0, UInt16 p1, Byte p2, UInt16 p3, Byte p4, Byte[] p5)
+        public APP_MSG_RSP(Byte appEndpoint, UInt16 srcAddress, Byte srcEndpoint, UInt16 clusterID, Byte msgLen, Byte[] message)
         {
-            this.AppEndpoint = p0;
-            this.SrcAddress = p1;
-            this.SrcEndpoint = p2;
-            this.ClusterID = p3;
-            this.MsgLen = p4;
-            if(p5.Length > 255) throw new Exception("Error creating object.");
+            this.AppEndpoint = appEndpoint;
+            this.SrcAddress = srcAddress;
+            this.SrcEndpoint = srcEndpoint;
+            this.ClusterID = clusterID;
+            this.MsgLen = msgLen;
+            if(message.Length > 255) throw new Exception("Error creating object.");
             this.Message = new Byte[255];
-            Array.Copy(p5, Message, p5.Length);
+            Array.Copy(message, Message, message.Length);
         }
 
         /// <summary>

@@ -12,12 +12,12 @@ namespace RALMEMEX2
         public UInt16 Parameter1;
         public UInt16 Parameter2;
 
-        public APP_USER_TEST(Byte p0, UInt16 p1, UInt16 p2, UInt16 p3)
+        public APP_USER_TEST(Byte srcEP, UInt16 commandID, UInt16 parameter1, UInt16 parameter2)
         {
-            this.SrcEP = p0;
-            this.CommandID = p1;
-            this.Parameter1 = p2;
-            this.Parameter2 = p3;
+            this.SrcEP = srcEP;
+            this.CommandID = commandID;
+            this.Parameter1 = parameter1;
+            this.Parameter2 = parameter2;
         }
 
         public APP_USER_TEST()

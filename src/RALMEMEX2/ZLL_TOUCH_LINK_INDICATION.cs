@@ -17,13 +17,13 @@ namespace RALMEMEX2
         /// <summary>
         /// Arguments follow field order: address, endpoint, profile, device ID, version.
         /// </summary>
-        public ZLL_TOUCH_LINK_INDICATION(UInt16 p0, Byte p1, UInt16 p2, UInt16 p3, Byte p4)
+        public ZLL_TOUCH_LINK_INDICATION(UInt16 nwkAddress, Byte endPoint, UInt16 profileID, UInt16 deviceID, Byte deviceVersion)
         {
-            this.NwkAddress = p0;
-            this.EndPoint = p1;
-            this.ProfileID = p2;
-            this.DeviceID = p3;
-            this.DeviceVersion = p4;
+            this.NwkAddress = nwkAddress;
+            this.EndPoint = endPoint;
+            this.ProfileID = profileID;
+            this.DeviceID = deviceID;
+            this.DeviceVersion = deviceVersion;
         }
 
         public ZLL_TOUCH_LINK_INDICATION()
