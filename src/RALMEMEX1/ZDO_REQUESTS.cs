@@ -503,46 +503,46 @@ namespace RALMEMEX1
         [Flags]
         public enum ZIGBEE_CHANNELS : uint
         {
-            NONE = (uint)0,
+            NONE = 0,
 
             /// <summary>
             /// The OR of every listed bit, bits 11 through 26: 0x00000800 | ... | 0x04000000 =
             /// 0x07FFF800 = 134215680. Adding or removing a channel member needs this value updated
             /// to match.
             /// </summary>
-            ALL_CHANNELS = (uint)134215680,
+            ALL_CHANNELS = 134215680,
 
-            CHNL_0x00000800 = (uint)2048,
+            CHNL_0x00000800 = 2048,
 
-            CHNL_0x00001000 = (uint)4096,
+            CHNL_0x00001000 = 4096,
 
-            CHNL_0x00002000 = (uint)8192,
+            CHNL_0x00002000 = 8192,
 
-            CHNL_0x00004000 = (uint)16384,
+            CHNL_0x00004000 = 16384,
 
-            CHNL_0x00008000 = (uint)32768,
+            CHNL_0x00008000 = 32768,
 
-            CHNL_0x00010000 = (uint)65536,
+            CHNL_0x00010000 = 65536,
 
-            CHNL_0x00020000 = (uint)131072,
+            CHNL_0x00020000 = 131072,
 
-            CHNL_0x00040000 = (uint)262144,
+            CHNL_0x00040000 = 262144,
 
-            CHNL_0x00080000 = (uint)524288,
+            CHNL_0x00080000 = 524288,
 
-            CHNL_0x00100000 = (uint)1048576,
+            CHNL_0x00100000 = 1048576,
 
-            CHNL_0x00200000 = (uint)2097152,
+            CHNL_0x00200000 = 2097152,
 
-            CHNL_0x00400000 = (uint)4194304,
+            CHNL_0x00400000 = 4194304,
 
-            CHNL_0x00800000 = (uint)8388608,
+            CHNL_0x00800000 = 8388608,
 
-            CHNL_0x01000000 = (uint)16777216,
+            CHNL_0x01000000 = 16777216,
 
-            CHNL_0x02000000 = (uint)33554432,
+            CHNL_0x02000000 = 33554432,
 
-            CHNL_0x04000000 = (uint)67108864,
+            CHNL_0x04000000 = 67108864,
         }
         /// <summary>
         /// ScanChannels may combine several channel bits. NONE (0) selects no channel.
@@ -762,44 +762,44 @@ namespace RALMEMEX1
         [Flags]
         public enum ZIGBEE_CHANNELS : uint
         {
-            NONE = (uint)0,
+            NONE = 0,
 
             /// <summary>
             /// 0x07FFF800, the OR of bits 11 through 26 listed below.
             /// </summary>
-            ALL_CHANNELS = (uint)134215680,
+            ALL_CHANNELS = 134215680,
 
-            CHNL_0x00000800 = (uint)2048,
+            CHNL_0x00000800 = 2048,
 
-            CHNL_0x00001000 = (uint)4096,
+            CHNL_0x00001000 = 4096,
 
-            CHNL_0x00002000 = (uint)8192,
+            CHNL_0x00002000 = 8192,
 
-            CHNL_0x00004000 = (uint)16384,
+            CHNL_0x00004000 = 16384,
 
-            CHNL_0x00008000 = (uint)32768,
+            CHNL_0x00008000 = 32768,
 
-            CHNL_0x00010000 = (uint)65536,
+            CHNL_0x00010000 = 65536,
 
-            CHNL_0x00020000 = (uint)131072,
+            CHNL_0x00020000 = 131072,
 
-            CHNL_0x00040000 = (uint)262144,
+            CHNL_0x00040000 = 262144,
 
-            CHNL_0x00080000 = (uint)524288,
+            CHNL_0x00080000 = 524288,
 
-            CHNL_0x00100000 = (uint)1048576,
+            CHNL_0x00100000 = 1048576,
 
-            CHNL_0x00200000 = (uint)2097152,
+            CHNL_0x00200000 = 2097152,
 
-            CHNL_0x00400000 = (uint)4194304,
+            CHNL_0x00400000 = 4194304,
 
-            CHNL_0x00800000 = (uint)8388608,
+            CHNL_0x00800000 = 8388608,
 
-            CHNL_0x01000000 = (uint)16777216,
+            CHNL_0x01000000 = 16777216,
 
-            CHNL_0x02000000 = (uint)33554432,
+            CHNL_0x02000000 = 33554432,
 
-            CHNL_0x04000000 = (uint)67108864,
+            CHNL_0x04000000 = 67108864,
         }
         /// <summary>
         /// ChannelMask may combine several channel bits. DstAddrMode and DstAddr are stored

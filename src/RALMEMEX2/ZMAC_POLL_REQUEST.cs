@@ -6,11 +6,11 @@ namespace RALMEMEX2
     {
         public enum ADDRESS_MODE : byte
         {
-            FRAMECTL = (byte)0x00,
-            RESERVED = (byte)0x01,
-            SHORT = (byte)0x02,
-            EXT = (byte)0x03,
-            USE_SOURCE = (byte)0x0F,
+            FRAMECTL = 0x00,
+            RESERVED = 0x01,
+            SHORT = 0x02,
+            EXT = 0x03,
+            USE_SOURCE = 0x0F,
         }
 
         public ADDRESS_MODE CoordAddressMode;
@@ -25,24 +25,24 @@ namespace RALMEMEX2
 
         public enum SECURITY_LEVEL : byte
         {
-            NONE = (byte)0x00,
-            MIC32_AES = (byte)0x01,
-            MIC64_AES = (byte)0x02,
-            MIC128_AES = (byte)0x03,
-            ENC = (byte)0x04,
-            ENC_MIC32_AES = (byte)0x05,
-            ENC_MIC64_AES = (byte)0x06,
-            ENC_MIC128_AES = (byte)0x07,
+            NONE = 0x00,
+            MIC32_AES = 0x01,
+            MIC64_AES = 0x02,
+            MIC128_AES = 0x03,
+            ENC = 0x04,
+            ENC_MIC32_AES = 0x05,
+            ENC_MIC64_AES = 0x06,
+            ENC_MIC128_AES = 0x07,
         }
 
         public SECURITY_LEVEL SecurityLevel;
 
         public enum KEY_ID_MODE : byte
         {
-            INDEX = (byte)0x00,
-            SOURCE_4 = (byte)0x01,
-            SOURCE_8 = (byte)0x02,
-            INDEX_AND_SOURCE = (byte)0x03,
+            INDEX = 0x00,
+            SOURCE_4 = 0x01,
+            SOURCE_8 = 0x02,
+            INDEX_AND_SOURCE = 0x03,
         }
 
         public KEY_ID_MODE KeyIdMode;

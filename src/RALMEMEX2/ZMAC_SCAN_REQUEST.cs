@@ -35,11 +35,11 @@ namespace RALMEMEX2
 
         public enum SCAN_TYPE : byte
         {
-            ACTIVE = (byte)0x01,
-            PASSIVE = (byte)0x02,
-            ORPHAN = (byte)0x03,
-            ED = (byte)0x00,
-            ENHANCED_ACTIVE = (byte)0x05
+            ACTIVE = 0x01,
+            PASSIVE = 0x02,
+            ORPHAN = 0x03,
+            ED = 0x00,
+            ENHANCED_ACTIVE = 0x05
         }
 
         public SCAN_TYPE ScanType;
@@ -51,24 +51,24 @@ namespace RALMEMEX2
 
         public enum SECURITY_LEVEL : byte
         {
-            NONE = (byte)0x00,
-            MIC32_AES = (byte)0x01,
-            MIC64_AES = (byte)0x02,
-            MIC128_AES = (byte)0x03,
-            ENC = (byte)0x04,
-            ENC_MIC32_AES = (byte)0x05,
-            ENC_MIC64_AES = (byte)0x06,
-            ENC_MIC128_AES = (byte)0x07,
+            NONE = 0x00,
+            MIC32_AES = 0x01,
+            MIC64_AES = 0x02,
+            MIC128_AES = 0x03,
+            ENC = 0x04,
+            ENC_MIC32_AES = 0x05,
+            ENC_MIC64_AES = 0x06,
+            ENC_MIC128_AES = 0x07,
         }
 
         public SECURITY_LEVEL SecurityLevel;
 
         public enum KEY_ID_MODE : byte
         {
-            INDEX = (byte)0x00,
-            SOURCE_4 = (byte)0x01,
-            SOURCE_8 = (byte)0x02,
-            INDEX_AND_SOURCE = (byte)0x03,
+            INDEX = 0x00,
+            SOURCE_4 = 0x01,
+            SOURCE_8 = 0x02,
+            INDEX_AND_SOURCE = 0x03,
         }
 
         public KEY_ID_MODE KeyIdMode;
