@@ -37,11 +37,15 @@ namespace RALMEMEX2
 
         public SECURITY_LEVEL SecurityLevel;
 
+        /// <summary>
+        /// The indication's key identifier modes: 0x00 (implicit) has no name here, and
+        /// INDEX_AND_SOURCE is mode 0x03, an index with the eight-byte key source.
+        /// </summary>
         public enum KEY_ID_MODE : byte
         {
-            INDEX = 0x00,
-            SOURCE_4 = 0x01,
-            SOURCE_8 = 0x02,
+            INDEX = 0x01,
+            SOURCE_4 = 0x02,
+            SOURCE_8 = 0x03,
             INDEX_AND_SOURCE = 0x03,
         }
 

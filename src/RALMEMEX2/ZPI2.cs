@@ -247,10 +247,10 @@ namespace RALMEMEX2
 
         public enum KEY_ID_MODE : byte
         {
-            INDEX = 0x00,
-            SOURCE_4_BYTES = 0x01,
-            SOURCE_8_BYTES = 0x02,
-            IMPLICIT = 0x03
+            INDEX = 0x01,
+            SOURCE_4_BYTES = 0x02,
+            SOURCE_8_BYTES = 0x03,
+            IMPLICIT = 0x00
         }
 
         /// <summary>

@@ -66,9 +66,15 @@ namespace RALMEMEX.Tests
             Assert.Equal(3, request.ScanDuration);
             AssertPadded(keySource, request.KeySource, 8);
             Assert.Equal(0x05, (byte)request.SecurityLevel);
-            Assert.Equal(0x02, (byte)request.KeyIdMode);
+            Assert.Equal((byte)ZMAC_ORPHAN_IND.KEY_ID_MODE.KEY_8BYTE_INDEX, (byte)request.KeyIdMode);
             Assert.IsAssignableFrom<IREQUEST>(request);
             Assert.IsAssignableFrom<IMAC>(request);
+
+            // An orphan reply's and an enhanced scan's key identifier modes go out as the indication reads them.
+            var orphanReply = new ZMAC_ORPHAN_RSP(0x0102030405060708, 0x1234, ZMAC_ORPHAN_RSP.BOOLEAN.TRUE, keySource,
+                ZMAC_ORPHAN_RSP.SECURITY_LEVEL.ENC_MIC32_AES, ZMAC_ORPHAN_RSP.KEY_ID_MODE.INDEX, 7);
+            Assert.Equal((byte)ZMAC_ORPHAN_IND.KEY_ID_MODE.KEY_1BYTE_INDEX, (byte)orphanReply.KeyIdMode);
+            Assert.Equal((byte)ZMAC_ORPHAN_IND.KEY_ID_MODE.KEY_8BYTE_INDEX, (byte)ZMAC_ENHANCED_ACTIVE_SCAN_REQUEST.KEY_ID_MODE.SOURCE_8_BYTES);
 
             var results = new byte[] { 0x62, 0x1A };
             var confirmation = new ZMAC_SCAN_CNF(ZMAC_SCAN_CNF.CMD_STATUS.ZMAC_NO_BEACON, 0, ZMAC_SCAN_CNF.SCAN_TYPE.ACTIVE, 0, 0, 1, 10, results);
